@@ -14,7 +14,7 @@ namespace Lorlalia.Controls
         int ora = 12;
         int perc = 30;
         #endregion
-        #region Foowings
+        #region Public
 
         #region Properties
         public Nullable<DateTime> Time
